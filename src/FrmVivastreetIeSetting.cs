@@ -107,7 +107,7 @@ namespace Obsalin
                 if (IntervalNextPageMax.Text == "") IntervalNextPageMax.Text = "4";
                 if (IntervalDetailMin.Text == "") IntervalDetailMin.Text = "2";
                 if (IntervalDetailMax.Text == "") IntervalDetailMax.Text = "4";
-                if (FilterUrls.Text.Right(1) == "\r\n") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
+                if (FilterUrls.Text.Right(2) == "\r\n") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 2);
 
                 errPositionId = 3;
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
@@ -118,7 +118,7 @@ namespace Obsalin
                 Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
                 Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Cfg.FilterUrls = FilterUrls.Text;
-                Session.LastUpdate =   DateTime.Now;
+                Session.LastUpdate =   DateTime.UtcNow;
             }
             catch (Exception err)
             {

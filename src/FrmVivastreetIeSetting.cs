@@ -110,6 +110,7 @@ namespace Obsalin
                 if (FilterUrls.Text.Right(2) == "\r\n") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 2);
 
                 errPositionId = 3;
+                foreach (var interval in new[] { IntervalListMin, IntervalListMax, IntervalNextPageMin, IntervalNextPageMax, IntervalDetailMin, IntervalDetailMax }) Convert.ToInt32(interval.Text);
                 Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
                 Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
                 Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
@@ -123,6 +124,7 @@ namespace Obsalin
             catch (Exception err)
             {
                 App.Debug($"FrmÂµVivastreetIeSetting.btnOK_Click Error cantok={errPositionId} err=" + err.Message, "frmInstagramSetting");
+                DialogResult = DialogResult.None;
             }
         }
 
@@ -157,7 +159,7 @@ namespace Obsalin
             LblOptions.Text = ct.Options;
             IsSaveOnlyHasPhone.Text = ct.IsSaveOnlyHasPhone;
             LblInterval.Text = ct.Interval;
-            LblIntervalList.Text = ct.GetDetail;
+            LblIntervalList.Text = ct.GetList;
             LblIntervalNextPage.Text = ct.NextPage;
             LblIntervalDetail.Text = ct.GetDetail;
             LblSecond1.Text = ct.Seconds;

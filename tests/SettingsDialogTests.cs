@@ -84,7 +84,7 @@ public class SettingsDialogTests
     }
 
     [Fact]
-    public void OkLogsANonNumberIntervalAndGoesOn()
+    public void OkKeepsTheDialogOpenAndTheSettingsOnANonNumberInterval()
     {
         var session = new AppSession("c", "n", new AppSettings());
         var log = new StringWriter();
@@ -94,12 +94,15 @@ public class SettingsDialogTests
         {
             using (var form = Open(session))
             {
+                Find<TextBox>(form, "IntervalListMin").Text = "9";
                 Find<TextBox>(form, "IntervalListMax").Text = "ten";
                 Find<Button>(form, "btnOK").PerformClick();
+                Assert.Equal(DialogResult.None, form.DialogResult);
             }
         }
         finally { Console.SetError(stderr); }
         Assert.Contains("cantok=3", log.ToString());
+        Assert.Equal(1, session.Cfg.IntervalListMin);
         Assert.Equal(5, session.Cfg.IntervalListMax);
     }
 
